@@ -18,10 +18,9 @@ namespace UCConv
             Console.WriteLine("|LEFT:60|LEFT:420|LEFT:120|c");
             Console.WriteLine("|状態|商品名|メーカー|h");
             long cnt = 0;
-            string countup = args[0];
             // Lines are streamed one at a time, so large pages are not loaded whole; a missing
             // file throws here.
-            foreach (string line in File.ReadLines(countup))
+            foreach (string line in File.ReadLines(args[0]))
             {
                 // The match is ordinal on the exact row prefix, so any spacing difference drops
                 // the row.
